@@ -12,7 +12,10 @@ using Telerik.Web.UI;
 /// </summary>
 public partial class View_Page_ResourceManage_UserControl_HostDetal : System.Web.UI.UserControl
 {
-    private System.EventHandler HostDetailEventHandler;
+    public event System.EventHandler HostDetailEventHandler;
+    protected RadComboBox ComboGroup;
+    private HostController controller;
+    private System.Collections.Generic.List<HostGroupItem> collection;
     protected System.Web.Profile.DefaultProfile Profile
     {
         get
