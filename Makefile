@@ -1,5 +1,4 @@
 d=src/lib/bin/Telerik.Web.UI.dll
-
 $d: stubs/Telerik.Web.UI.cs
 	mcs -t:library -r:System.Web -out:$@ $<
 
