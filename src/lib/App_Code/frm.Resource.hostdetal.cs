@@ -44,7 +44,8 @@ public partial class View_Page_ResourceManage_UserControl_HostDetal : System.Web
     #region event
     protected void Page_Load(object sender, EventArgs e)
     {
-        SetComboListGroup();
+        if (!IsPostBack)
+            SetComboListGroup();
     }
 
     protected void SaveBtn_Click(object sender, EventArgs e)
