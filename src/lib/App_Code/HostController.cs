@@ -8,7 +8,7 @@ public class HostController
     {
         return File.ReadAllLines(System.Web.Hosting.HostingEnvironment.MapPath("~/App_Data/HostGroup.txt"))
             .Select(line => line.Split(','))
-            .Select(part => new HostGroupItem(part[0], part[1])).ToList();
+            .Select(pair => new HostGroupItem(pair[0], pair[1])).ToList();
     }
 }
 
